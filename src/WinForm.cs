@@ -1245,6 +1245,60 @@ namespace Yahtzee
 		}
 		#endregion
 
+		#region AffichePossibilités
+		/// <summary>
+		/// After the last throw, fills scoreCombinaison from the dice, paints Green each free box
+		/// whose combination the dice make, gives every free box the Hand cursor and awaits a choice.
+		/// </summary>
+		private void AffichePossibilités()
+		{
+			int[] nbParChiffre=new int[nbChiffres+1];
+			int somme=0, nbMaxIdentiques=0, suite=0, suiteMax=0;
+			bool paire=false;
+			for (int n=1; n<=nbDés; n++)
+			{
+				int chiffre=((CheckBox)FindControl(this,"checkBoxDé"+n)).ImageIndex+1;
+				nbParChiffre[chiffre]++;
+				somme+=chiffre;
+			}
+			bool[] possible=new bool[nbCombinaisons];
+			for (int n=1; n<=nbChiffres; n++)
+			{
+				scoreCombinaison[n-1]=n*nbParChiffre[n];
+				possible[n-1]=(nbParChiffre[n]>0);
+				nbMaxIdentiques=Math.Max(nbMaxIdentiques,nbParChiffre[n]);
+				paire|=(nbParChiffre[n]==2);
+				suite=(nbParChiffre[n]>0)?suite+1:0;
+				suiteMax=Math.Max(suiteMax,suite);
+			}
+			// Brelan, Carré and Chance score the sum of the dice. The other boxes keep fixed values.
+			scoreCombinaison[6]=scoreCombinaison[8]=scoreCombinaison[10]=somme;
+			possible[6]=(nbMaxIdentiques>=3);
+			possible[7]=(nbMaxIdentiques==3 && paire);
+			possible[8]=(nbMaxIdentiques>=4);
+			possible[9]=(nbMaxIdentiques==nbDés);
+			possible[10]=true;
+			possible[11]=(suiteMax>=4);
+			possible[12]=(suiteMax==nbDés);
+
+			// Boxes by scoreCombinaison index: pictureBox1 to pictureBox6, then the labelN Tags.
+			Control[] cases=new Control[nbCombinaisons];
+			for (int n=1; n<=nbChiffres; n++)
+				cases[n-1]=FindControl(this,"pictureBox"+n);
+			Control lastControlFound;
+			while ((lastControlFound=FindNextControl(this,"labelN")) != null)
+				cases[Convert.ToInt32(lastControlFound.Tag)]=lastControlFound;
+			for (int i=0; i<nbCombinaisons; i++)
+				if (cases[i].BackColor != System.Drawing.Color.Blue)
+				{
+					if (possible[i])
+						cases[i].BackColor=System.Drawing.Color.Green;
+					cases[i].Cursor=System.Windows.Forms.Cursors.Hand;
+				}
+			this.attenteChoix=true;
+		}
+		#endregion
+
 		#region menuItemNouvellePartie_Click
 		private void menuItemNouvellePartie_Click(object sender, System.EventArgs e)
 		{
