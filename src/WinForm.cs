@@ -1179,6 +1179,7 @@ namespace Yahtzee
 				this.timerDés.Enabled=false;
 			this.nbLancersDés=0;
 			this.nbCombinaisonsÀChoisir=nbCombinaisons;
+			this.attenteChoix=false;
 			Control lastControlFound;
 			while ((lastControlFound=FindNextControl(this,"labelS")) != null)
 				((Label)lastControlFound).Text="0";
