@@ -128,6 +128,12 @@ namespace Yahtzee.Tests
 			Assert.True(Champ<Button>("buttonSuite").Enabled);
 			Assert.True(Lance());
 			Assert.Equal("Lancé de dés n°1 [Suite (F8)]...",Statut());
+			// The Yes answer of F12's confirmation while a box is awaited: no box is awaited any more.
+			DernierLancer(2,2,2,5,5);
+			Appelle("RemetAZero");
+			Touche('2');
+			Assert.Equal("Lancé de dés n°1 [Suite (F8)]...",Statut());
+			Assert.NotEqual(Color.Blue,Champ<PictureBox>("pictureBox2").BackColor);
 		}
 
 		[Fact]
@@ -271,18 +277,6 @@ namespace Yahtzee.Tests
 			Assert.False(Champ<Button>("buttonSuite").Enabled);
 			Suite();
 			Assert.False(Lance());
-		}
-
-		[Fact]
-		public void UneNouvellePartiePendantLeChoixNAttendPlusDeCase()
-		{
-			NouvellePartie();
-			DernierLancer(2,2,2,5,5);
-			// The Yes answer of F12's confirmation.
-			Appelle("RemetAZero");
-			Touche('2');
-			Assert.Equal("Lancé de dés n°1 [Suite (F8)]...",Statut());
-			Assert.NotEqual(Color.Blue,Champ<PictureBox>("pictureBox2").BackColor);
 		}
 	}
 }
