@@ -1492,50 +1492,50 @@ namespace Yahtzee
 		{
 			switch (e.KeyChar)
 			{
-				case (char)'1':	// Total des As
+				case '1':	// Total des As
 					menuItemTotalDesN_Click(menuItemTotalDes1,null);
 					break;
-				case (char)'2':	// Total des Deux
+				case '2':	// Total des Deux
 					menuItemTotalDesN_Click(menuItemTotalDes2,null);
 					break;
-				case (char)'3':	// Total des Trois
+				case '3':	// Total des Trois
 					menuItemTotalDesN_Click(menuItemTotalDes3,null);
 					break;
-				case (char)'4':	// Total des Quatre
+				case '4':	// Total des Quatre
 					menuItemTotalDesN_Click(menuItemTotalDes4,null);
 					break;
-				case (char)'5':	// Total des Cinq
+				case '5':	// Total des Cinq
 					menuItemTotalDesN_Click(menuItemTotalDes5,null);
 					break;
-				case (char)'6':	// Total des Six
+				case '6':	// Total des Six
 					menuItemTotalDesN_Click(menuItemTotalDes6,null);
 					break;
-				case (char)'b':	// Brelan
-				case (char)'B':
+				case 'b':	// Brelan
+				case 'B':
 					menuItemCombinaison_Click(menuItemBrelan,null);
 					break;
-				case (char)'f':	// Full
-				case (char)'F':
+				case 'f':	// Full
+				case 'F':
 					menuItemCombinaison_Click(menuItemFull,null);
 					break;
-				case (char)'k':	// Carré
-				case (char)'K':
+				case 'k':	// Carré
+				case 'K':
 					menuItemCombinaison_Click(menuItemCarre,null);
 					break;
-				case (char)'y':	// Yahtz
-				case (char)'Y':
+				case 'y':	// Yahtz
+				case 'Y':
 					menuItemCombinaison_Click(menuItemYahtz,null);
 					break;
-				case (char)'h':	// Chance
-				case (char)'H':
+				case 'h':	// Chance
+				case 'H':
 					menuItemCombinaison_Click(menuItemChance,null);
 					break;
-				case (char)'p':	// Petite Suite
-				case (char)'P':
+				case 'p':	// Petite Suite
+				case 'P':
 					menuItemCombinaison_Click(menuItemPetiteSuite,null);
 					break;
-				case (char)'g':	// Grande Suite
-				case (char)'G':
+				case 'g':	// Grande Suite
+				case 'G':
 					menuItemCombinaison_Click(menuItemGrandeSuite,null);
 					break;
 			}
