@@ -17,7 +17,7 @@ namespace Yahtzee
 		private bool partieEnCours=false;		// la partie commence ou est finie
 		private bool attenteChoix=false;		// attend le choix d'une combinaison
 		private int nbLancersDés=0;
-		private int nbCombinaisonsÀChoisir=13;	// toutes à choisir
+		private int nbCombinaisonsÀChoisir=nbCombinaisons;	// toutes à choisir
 		private Random random=new System.Random();
 		/// <summary>
 		/// Indexed by box. Indexes 0 to 5 match pictureBox1 to pictureBox6, and 6 to 12 match the
@@ -1145,7 +1145,7 @@ namespace Yahtzee
 		{
 			int[] score={0,0};
 			int n;
-			for (n=1; n<=6; n++)
+			for (n=1; n<=nbChiffres; n++)
 				score[0]+=Convert.ToInt32(((Label)FindControl(this,"labelS"+n)).Text);
 			labelSCumul.Text=score[0].ToString();
 			if (score[0] > 62)
@@ -1213,7 +1213,7 @@ namespace Yahtzee
 		/// </summary>
 		private void RemetAZeroAvantNouveauLancer()
 		{
-			for (int n=1; n<=6; n++)
+			for (int n=1; n<=nbChiffres; n++)
 				((PictureBox)FindControl(this,"pictureBox"+n)).Cursor=System.Windows.Forms.Cursors.Default;
 			Control lastControlFound;
 			while ((lastControlFound=FindNextControl(this,"labelN")) != null)
@@ -1315,7 +1315,7 @@ namespace Yahtzee
 
 		#region timerDés_Tick
 		/// <summary>
-		/// Runs every 10 ms while dice roll. Next(0,6) gives image indexes 0 to 5 and never 6. Kept
+		/// Runs every 10 ms while dice roll. Next(0,nbChiffres) gives image indexes 0 to 5. Kept
 		/// (checked) dice are left alone.
 		/// </summary>
 		private void timerDés_Tick(object sender, System.EventArgs e)
@@ -1324,7 +1324,7 @@ namespace Yahtzee
 			while ((control=FindNextControl(this,"checkBox")) != null)
 				if (!((CheckBox)control).Checked)
 				{
-					((CheckBox)control).ImageIndex=this.random.Next(0,6);
+					((CheckBox)control).ImageIndex=this.random.Next(0,nbChiffres);
 					((CheckBox)control).Refresh();
 				}
 		}
@@ -1429,7 +1429,7 @@ namespace Yahtzee
 			
 			// Dice cannot be toggled while they roll. The throw count rises when a roll starts,
 			// not when it stops.
-			for (int n=1; n<=5; n++)
+			for (int n=1; n<=nbDés; n++)
 				((CheckBox)FindControl(this,"checkBoxDé"+n)).Enabled=false;
 			this.nbLancersDés++;
 			statusBar.Text="Lancé de dés n°"+nbLancersDés.ToString()+" [Suite (F8)]...";
