@@ -1180,24 +1180,24 @@ namespace Yahtzee
 			this.nbLancersDés=0;
 			this.nbCombinaisonsÀChoisir=nbCombinaisons;
 			this.attenteChoix=false;
-			Control lastControlFound;
-			while ((lastControlFound=FindNextControl(this,"labelS")) != null)
-				((Label)lastControlFound).Text="0";
+			Control control;
+			while ((control=FindNextControl(this,"labelS")) != null)
+				((Label)control).Text="0";
 			CalculeScore();
-			while ((lastControlFound=FindNextControl(this,"labelS")) != null)
-				((Label)lastControlFound).ForeColor=System.Drawing.SystemColors.ControlText;
-			while ((lastControlFound=FindNextControl(this,"checkBox")) != null)
+			while ((control=FindNextControl(this,"labelS")) != null)
+				((Label)control).ForeColor=System.Drawing.SystemColors.ControlText;
+			while ((control=FindNextControl(this,"checkBox")) != null)
 			{
-				((CheckBox)lastControlFound).Enabled=true;
-				((CheckBox)lastControlFound).Checked=false;
+				((CheckBox)control).Enabled=true;
+				((CheckBox)control).Checked=false;
 				// Setting Checked in code does not run the Click handler, so the gray or
 				// light-gray background is refreshed here by hand.
-				checkBoxDé_Click(lastControlFound,null);
+				checkBoxDé_Click(control,null);
 			}
-			while ((lastControlFound=FindNextControl(this,"pictureBox")) != null)
-				((PictureBox)lastControlFound).BackColor=System.Drawing.SystemColors.Control;
-			while ((lastControlFound=FindNextControl(this,"labelN")) != null)
-				((Label)lastControlFound).BackColor=System.Drawing.SystemColors.Control;
+			while ((control=FindNextControl(this,"pictureBox")) != null)
+				((PictureBox)control).BackColor=System.Drawing.SystemColors.Control;
+			while ((control=FindNextControl(this,"labelN")) != null)
+				((Label)control).BackColor=System.Drawing.SystemColors.Control;
 			// The button is enabled first so the roll started on the next line can be stopped with
 			// Suite or F8. menuItemSuite_Click ignores the key while the button is disabled.
 			buttonSuite.Enabled=true;
@@ -1215,26 +1215,26 @@ namespace Yahtzee
 		{
 			for (int n=1; n<=nbChiffres; n++)
 				((PictureBox)FindControl(this,"pictureBox"+n)).Cursor=System.Windows.Forms.Cursors.Default;
-			Control lastControlFound;
-			while ((lastControlFound=FindNextControl(this,"labelN")) != null)
-				((Label)lastControlFound).Cursor=System.Windows.Forms.Cursors.Default;
+			Control control;
+			while ((control=FindNextControl(this,"labelN")) != null)
+				((Label)control).Cursor=System.Windows.Forms.Cursors.Default;
 			// This must come before the Enabled test below. When it reaches 0 the game is over and
 			// no further roll can start.
 			nbCombinaisonsÀChoisir--;
 			CalculeScore();
 			buttonSuite.Enabled=(nbCombinaisonsÀChoisir>0);
-			while ((lastControlFound=FindNextControl(this,"checkBox")) != null)
+			while ((control=FindNextControl(this,"checkBox")) != null)
 			{
-				((CheckBox)lastControlFound).Enabled=false;
-				((CheckBox)lastControlFound).Checked=false;
-				checkBoxDé_Click(lastControlFound,null);
+				((CheckBox)control).Enabled=false;
+				((CheckBox)control).Checked=false;
+				checkBoxDé_Click(control,null);
 			}
-			while ((lastControlFound=FindNextControl(this,"pictureBox")) != null)
-				if (((PictureBox)lastControlFound).BackColor == System.Drawing.Color.Green)
-					((PictureBox)lastControlFound).BackColor=System.Drawing.SystemColors.Control;
-			while ((lastControlFound=FindNextControl(this,"labelN")) != null)
-				if (((Label)lastControlFound).BackColor == System.Drawing.Color.Green)
-					((Label)lastControlFound).BackColor=System.Drawing.SystemColors.Control;
+			while ((control=FindNextControl(this,"pictureBox")) != null)
+				if (((PictureBox)control).BackColor == System.Drawing.Color.Green)
+					((PictureBox)control).BackColor=System.Drawing.SystemColors.Control;
+			while ((control=FindNextControl(this,"labelN")) != null)
+				if (((Label)control).BackColor == System.Drawing.Color.Green)
+					((Label)control).BackColor=System.Drawing.SystemColors.Control;
 			this.nbLancersDés=0;
 			if (nbCombinaisonsÀChoisir==0)
 			{
@@ -1286,9 +1286,9 @@ namespace Yahtzee
 			Control[] cases=new Control[nbCombinaisons];
 			for (int n=1; n<=nbChiffres; n++)
 				cases[n-1]=FindControl(this,"pictureBox"+n);
-			Control lastControlFound;
-			while ((lastControlFound=FindNextControl(this,"labelN")) != null)
-				cases[Convert.ToInt32(lastControlFound.Tag)]=lastControlFound;
+			Control control;
+			while ((control=FindNextControl(this,"labelN")) != null)
+				cases[Convert.ToInt32(control.Tag)]=control;
 			for (int i=0; i<nbCombinaisons; i++)
 				if (cases[i].BackColor != System.Drawing.Color.Blue)
 				{
@@ -1413,9 +1413,9 @@ namespace Yahtzee
 			{
 				// After the third throw the dice are locked and a box must be chosen.
 				bool lastLance=(this.nbLancersDés==3);
-				Control lastControlFound;
-				while ((lastControlFound=FindNextControl(this,"checkBox")) != null)
-					((CheckBox)lastControlFound).Enabled=!lastLance;
+				Control control;
+				while ((control=FindNextControl(this,"checkBox")) != null)
+					((CheckBox)control).Enabled=!lastLance;
 				if (lastLance)
 				{
 					buttonSuite.Enabled=false;
