@@ -1333,22 +1333,22 @@ namespace Yahtzee
 		#region pictureBox_Click
 		private void pictureBox_Click(object sender, System.EventArgs e)
 		{
-			PictureBox j=sender as PictureBox;
+			PictureBox p=sender as PictureBox;
 			// "pictureBox" has 10 characters, so index 10 is the digit 1 to 6.
-			int n=Convert.ToInt32(j.Name.Substring(10,1));
+			int n=Convert.ToInt32(p.Name.Substring(10,1));
 			Label s=FindControl(this,"labelS"+n) as Label;
 
 			// Clicks count only while a choice is awaited, and never on a box already used (Blue).
 			if (!this.attenteChoix) return;
-			if (j.BackColor == System.Drawing.Color.Blue) return;
+			if (p.BackColor == System.Drawing.Color.Blue) return;
 			this.attenteChoix=false;
 			// A Green background means the dice match this box, so its value from scoreCombinaison
 			// is written. Otherwise the box keeps 0 and is shown in red as spent.
-			if (j.BackColor == System.Drawing.Color.Green)
+			if (p.BackColor == System.Drawing.Color.Green)
 				s.Text=scoreCombinaison[n-1].ToString();
 			else
 				s.ForeColor=System.Drawing.Color.Red;
-			j.BackColor=System.Drawing.Color.Blue;
+			p.BackColor=System.Drawing.Color.Blue;
 			this.RemetAZeroAvantNouveauLancer();
 		}
 		#endregion
@@ -1359,8 +1359,7 @@ namespace Yahtzee
 			Label n=sender as Label;
 			// The name after "labelN" (6 characters) names the score label. For example,
 			// labelNFull gives labelSFull.
-			Control picturebox=FindControl(this,"labelS"+n.Name.Substring(6,n.Name.Length-6));
-			Label s=picturebox as Label;
+			Label s=FindControl(this,"labelS"+n.Name.Substring(6,n.Name.Length-6)) as Label;
 
 			if (!this.attenteChoix) return;
 			if (n.BackColor == System.Drawing.Color.Blue) return;
@@ -1471,10 +1470,10 @@ namespace Yahtzee
 		#region menuItemCombinaison_Click
 		private void menuItemCombinaison_Click(object sender, System.EventArgs e)
 		{
-			string end=(sender as MenuItem).Text;
+			string texte=(sender as MenuItem).Text;
 			// The first four characters of the menu text, such as "Carr" from "Carré [K]", must
 			// begin the matching labelN name.
-			Control control=FindFirstControl(this.panelInf,"labelN"+end.Substring(0,4));
+			Control control=FindFirstControl(this.panelInf,"labelN"+texte.Substring(0,4));
 
 			// Clears the FindNextControl state so that the next loop starts from the first match.
 			lastControlFound=null;
